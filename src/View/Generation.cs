@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
 
 using VirtualHost_Generator.Class;
@@ -49,6 +50,25 @@ namespace VirtualHost_Generator.View
             generateZone.Text = VirtualHostGeneration.Generate(Vh);
         }
 
+        private void btAdd_Click(object sender, EventArgs e)
+        {
+            // Copy the host file to the backup path, if one is set, before appending the text shown.
+            if (!String.IsNullOrEmpty(HostFile.BackupPath))
+            {
+                File.Copy(HostFile.HostPath, HostFile.BackupPath, true);
+            }
+            File.AppendAllText(HostFile.HostPath, generateZone.Text);
+        }
+
+        private void btSettings_Click(object sender, EventArgs e)
+        {
+            Setting window = new Setting();
+            window.ShowDialog();
+
+            // The add button follows the host file path set in the dialog.
+            btAdd.Enabled = HostFile.HostPath != "";
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && components != null)
@@ -82,6 +102,7 @@ namespace VirtualHost_Generator.View
             this.btAdd.TabIndex = 1;
             this.btAdd.Text = "Add to virtualhost file";
             this.btAdd.UseVisualStyleBackColor = true;
+            this.btAdd.Click += new EventHandler(this.btAdd_Click);
             // 
             // btSettings
             // 
@@ -91,6 +112,7 @@ namespace VirtualHost_Generator.View
             this.btSettings.TabIndex = 2;
             this.btSettings.Text = "Setting";
             this.btSettings.UseVisualStyleBackColor = true;
+            this.btSettings.Click += new EventHandler(this.btSettings_Click);
             // 
             // Generation
             // 
