@@ -108,8 +108,14 @@ namespace VirtualHost_Generator
             {
                 Vh.HostName = txtHost.Text;
             }
-            // The Port field must hold a whole number; int.Parse throws otherwise.
-            Vh.Port = int.Parse(txtPort.Text);
+            // The Port field must hold a whole number; anything else is reported and nothing is generated.
+            int port;
+            if (!int.TryParse(txtPort.Text, out port))
+            {
+                MessageBox.Show("The port must be a whole number.", "Port", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            Vh.Port = port;
             Vh.ServerAdmin = txtServerAdmin.Text;
 
             Vh.ServerName.HostName = txtServerName.Text;

@@ -50,6 +50,11 @@ namespace VirtualHost_Generator.Tests
                 Assert.Equal("NameVirtualHost site  \n\n<VirtualHost host.example.test:8080>\n"
                     + "\tServerAdmin admin@example.test\n\tDocumentRoot /var/www/site\n"
                     + "\tServerName www.example.test\n\tServerAlias example.test \n</VirtualHost>\n\n", shown);
+
+                // A Port that isn't a number is reported, and no block is generated.
+                Dialogs.Type(window, "txtPort", "");
+                Dialogs.WhileOpen<Form>(() => Dialogs.Click(window, "btGenerate"),
+                    message => Assert.Equal("Port", message.Text));
             }
         }
 
