@@ -45,7 +45,7 @@ namespace VirtualHost_Generator
             this.txtPort = new System.Windows.Forms.TextBox();
             this.lblPort = new System.Windows.Forms.Label();
             this.txtServerName = new System.Windows.Forms.TextBox();
-            this.lvlServerName = new System.Windows.Forms.Label();
+            this.lblServerName = new System.Windows.Forms.Label();
             this.checkHost = new System.Windows.Forms.CheckBox();
             this.lblServerAlias = new System.Windows.Forms.Label();
             this.hostCollection = new System.Windows.Forms.ListView();
@@ -202,15 +202,15 @@ namespace VirtualHost_Generator
             this.txtServerName.Size = new System.Drawing.Size(263, 20);
             this.txtServerName.TabIndex = 19;
             // 
-            // lvlServerName
+            // lblServerName
             // 
-            this.lvlServerName.AutoSize = true;
-            this.lvlServerName.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lvlServerName.Location = new System.Drawing.Point(12, 313);
-            this.lvlServerName.Name = "lvlServerName";
-            this.lvlServerName.Size = new System.Drawing.Size(85, 16);
-            this.lvlServerName.TabIndex = 17;
-            this.lvlServerName.Text = "ServerName";
+            this.lblServerName.AutoSize = true;
+            this.lblServerName.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblServerName.Location = new System.Drawing.Point(12, 313);
+            this.lblServerName.Name = "lblServerName";
+            this.lblServerName.Size = new System.Drawing.Size(85, 16);
+            this.lblServerName.TabIndex = 17;
+            this.lblServerName.Text = "ServerName";
             // 
             // checkHost
             // 
@@ -396,7 +396,7 @@ namespace VirtualHost_Generator
             this.Controls.Add(this.checkHost);
             this.Controls.Add(this.txtServerName);
             this.Controls.Add(this.helpLblServerName);
-            this.Controls.Add(this.lvlServerName);
+            this.Controls.Add(this.lblServerName);
             this.Controls.Add(this.txtPort);
             this.Controls.Add(this.helpLblPort);
             this.Controls.Add(this.lblPort);
@@ -460,7 +460,7 @@ namespace VirtualHost_Generator
         private System.Windows.Forms.Label lblPort;
         private System.Windows.Forms.TextBox txtServerName;
         private System.Windows.Forms.PictureBox helpLblServerName;
-        private System.Windows.Forms.Label lvlServerName;
+        private System.Windows.Forms.Label lblServerName;
         private System.Windows.Forms.CheckBox checkHost;
         private System.Windows.Forms.Label lblServerAlias;
         private System.Windows.Forms.ListView hostCollection;
