@@ -123,7 +123,7 @@ namespace VirtualHost_Generator
             this.txtName.Name = "txtName";
             this.txtName.Size = new System.Drawing.Size(263, 20);
             this.txtName.TabIndex = 3;
-            this.txtName.TextChanged += new System.EventHandler(this.textBox1_TextChanged);
+            this.txtName.TextChanged += new System.EventHandler(this.txtName_TextChanged);
             // 
             // txtServerAdmin
             // 

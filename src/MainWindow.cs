@@ -40,7 +40,7 @@ namespace VirtualHost_Generator
         }
 
         //TextBox Name text change
-        private void textBox1_TextChanged(object sender, EventArgs e)
+        private void txtName_TextChanged(object sender, EventArgs e)
         {
 
         }
